@@ -354,6 +354,8 @@ namespace RenteZa
             //Receiver-Thread deklarieren
             // Starte neue Threads (parametrisiert mit den IPs)
             Receiver = new Thread(Receive);
+            // A background thread, so the endless receive loop does not keep the process alive.
+            Receiver.IsBackground = true;
             // Each call starts a further thread; its argument is the port and the IP joined by a
             // hyphen.
             Receiver.Start(partnerPort+"-"+ partnerIP);

@@ -18,7 +18,8 @@ namespace TESt
 			byte[] bytesread1 = new byte[60000];
 			byte[] bytesread2 = new byte[60000];
 			UdpClient udpClient = new UdpClient(11000);
-			udpClient.Connect("169.254.123.79", 11000); 
+			// The partner's IP and port are the first and second argument, when given.
+			udpClient.Connect(args.Length > 0 ? args[0] : "169.254.123.79", args.Length > 1 ? Convert.ToInt32(args[1]) : 11000);
 			IPEndPoint RemoteIpEndPoint = new IPEndPoint(IPAddress.Any, 0);
 			try
 			{
