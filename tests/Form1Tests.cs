@@ -1,0 +1,245 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using RenteZa;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+public class Form1Tests
+{
+    internal static object Get(object o, string name)
+    {
+        return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+    }
+
+    static void Call(Control control, string method, EventArgs e)
+    {
+        typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+    }
+
+    static void Click(Form1 form, string item)
+    {
+        ((ToolStripMenuItem)Get(form, item)).PerformClick();
+    }
+
+    static Form1 Open()
+    {
+        Form1 form = new Form1();
+        form.Show();
+        Application.DoEvents();
+        return form;
+    }
+
+    internal static void WaitFor(Func<bool> done)
+    {
+        for (int i = 0; i < 200 && !done(); i++)
+        {
+            Application.DoEvents();
+            Thread.Sleep(50);
+        }
+        Assert.True(done());
+    }
+
+    // True once a UDP socket on local port 11000 is connected to 127.0.0.1:port.
+    internal static bool Listening(int port)
+    {
+        return File.ReadAllText("/proc/net/udp").Contains(":2AF8 0100007F:" + port.ToString("X4"));
+    }
+
+    internal static void Send(int port, byte[] data)
+    {
+        using (UdpClient udpClient = new UdpClient(port))
+            udpClient.Send(data, data.Length, "127.0.0.1", 11000);
+    }
+
+    static byte[] Frame(Color color)
+    {
+        using (Bitmap bitmap = new Bitmap(40, 30))
+        using (MemoryStream stream = new MemoryStream())
+        {
+            using (Graphics g = Graphics.FromImage(bitmap))
+                g.Clear(color);
+            bitmap.Save(stream, ImageFormat.Jpeg);
+            return stream.ToArray();
+        }
+    }
+
+    // Connects a new window through its menu and the network dialog, as a user would.
+    static Form1 Connect(int port)
+    {
+        Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "RenteZa" + port)).FullName;
+        File.Delete("R2D2.jpeg");
+        Form1 form = Open();
+        Click(form, "connectToToolStripMenuItem");
+        Form_NetworkData dialog = Application.OpenForms.OfType<Form_NetworkData>().Single();
+        ((TextBox)Get(dialog, "textBox_IP")).Text = "127.0.0.1";
+        ((TextBox)Get(dialog, "textBox_Port")).Text = port.ToString();
+        ((Button)Get(dialog, "button_Connect")).PerformClick();
+        WaitFor(() => Listening(port));
+        return form;
+    }
+
+    static Color Shown(Form1 form)
+    {
+        Image image = ((PictureBox)Get(form, "pictureBox_Cam_r")).Image;
+        return image == null ? Color.Empty : ((Bitmap)image).GetPixel(5, 5);
+    }
+
+    [Fact]
+    public void MainWindowOpensWithFourCameraPanels()
+    {
+        using (Form1 form = Open())
+        {
+            Assert.Equal(4, form.Controls.OfType<Panel>().Count(p => p.Visible));
+            Assert.Contains(form.Controls.OfType<Panel>(), p => p.Controls.OfType<Label>().Any(l => l.Text == "right camera"));
+        }
+    }
+
+    [Fact]
+    public void LeftButtonDragsAPanelAndRightButtonDoesNot()
+    {
+        using (Form1 form = Open())
+        {
+            Panel panel = (Panel)Get(form, "panel_rightCam");
+            Point start = panel.Location;
+            Call(panel, "OnMouseMove", new MouseEventArgs(MouseButtons.Right, 0, 30, 20, 0));
+            Assert.Equal(start, panel.Location);
+            Call(panel, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 30, 20, 0));
+            Assert.Equal(new Point(start.X + 20, start.Y + 10), panel.Location);
+        }
+    }
+
+    [Fact]
+    public void WindowForStreamingAddsAPanelWithPictureBoxAndLabel()
+    {
+        using (Form1 form = Open())
+        {
+            Panel[] before = form.Controls.OfType<Panel>().ToArray();
+            Click(form, "toolStripMenuItem_PictureBox");
+            Panel panel = form.Controls.OfType<Panel>().Except(before).Single();
+            Assert.Single(panel.Controls.OfType<PictureBox>());
+            Assert.Equal("NAME", panel.Controls.OfType<Label>().Single().Text);
+        }
+    }
+
+    [Theory]
+    [InlineData("textboxInputToolStripMenuItem")]
+    [InlineData("textboxOuToolStripMenuItem")]
+    public void TextboxAddsAPanelFromTheTemplate(string item)
+    {
+        using (Form1 form = Open())
+        {
+            Panel template = (Panel)Get(form, "panel_template");
+            Panel[] before = form.Controls.OfType<Panel>().ToArray();
+            Click(form, item);
+            Panel panel = form.Controls.OfType<Panel>().Except(before).Single();
+            Assert.True(panel.Visible);
+            Assert.False(template.Visible);
+            Assert.Equal(template.Size, panel.Size);
+            Assert.Single(panel.Controls.OfType<RichTextBox>());
+            Assert.Equal(((Label)Get(form, "label_template")).Text, panel.Controls.OfType<Label>().Single().Text);
+        }
+    }
+
+    [Fact]
+    public void LabelAddsANameLabel()
+    {
+        using (Form1 form = Open())
+        {
+            Click(form, "labelToolStripMenuItem");
+            Assert.Equal("NAME", form.Controls.OfType<Label>().Single().Text);
+        }
+    }
+
+    static void Rename(Form1 form, Label label, string text)
+    {
+        Call(label, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0));
+        RichTextBox editor = form.Controls.OfType<RichTextBox>().Single();
+        editor.Text = text;
+        Call(editor, "OnKeyPress", new KeyPressEventArgs('\r'));
+        Assert.DoesNotContain(editor, form.Controls.OfType<RichTextBox>());
+    }
+
+    [Fact]
+    public void DoubleClickAndEnterRenamesALabel()
+    {
+        using (Form1 form = Open())
+        {
+            Click(form, "labelToolStripMenuItem");
+            Label label = form.Controls.OfType<Label>().Single();
+            Rename(form, label, "gate");
+            Assert.Equal("gate", label.Text);
+        }
+    }
+
+    [Fact]
+    public void RenameWithOnlyAStreamingWindowGoesToItsLabel()
+    {
+        using (Form1 form = Open())
+        {
+            Click(form, "toolStripMenuItem_PictureBox");
+            Label label = (Label)Get(form, "label_window");
+            Rename(form, label, "door");
+            Assert.Equal("door", label.Text);
+        }
+    }
+
+    [Fact]
+    public void NewWindowOpensASecondEmptyForm1()
+    {
+        using (Form1 form = Open())
+        {
+            Click(form, "newWindowToolStripMenuItem");
+            Form1 second = Application.OpenForms.OfType<Form1>().Single(f => f != form);
+            Assert.True(second.Visible);
+            Assert.Empty(second.Controls);
+            second.Close();
+        }
+    }
+
+    [Fact]
+    public void DeleteRemovesTheControlTheMenuWasOpenedOn()
+    {
+        using (Form1 form = Open())
+        {
+            Click(form, "labelToolStripMenuItem");
+            Label label = form.Controls.OfType<Label>().Single();
+            // WM_CONTEXTMENU, which a right-click sends, opens the label's menu on it.
+            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(label, new object[] { Message.Create(label.Handle, 0x7B, label.Handle, IntPtr.Zero) });
+            Click(form, "deleteToolStripMenuItem");
+            Assert.DoesNotContain(label, form.Controls.OfType<Label>());
+        }
+    }
+
+    [Fact]
+    public void ConnectToShowsReceivedFramesInTheRightCamera()
+    {
+        using (Form1 form = Connect(11101))
+        {
+            byte[] red = Frame(Color.Red);
+            Send(11101, red);
+            WaitFor(() => Shown(form).R > 200);
+            Assert.Equal(red, File.ReadAllBytes("R2D2.jpeg"));
+        }
+    }
+
+    [Fact]
+    public void ADatagramThatIsNoJpegDoesNotEndTheReceiveLoop()
+    {
+        using (Form1 form = Connect(11102))
+        {
+            byte[] blue = Frame(Color.Blue);
+            Send(11102, new byte[] { 1, 2, 3 });
+            Send(11102, blue);
+            WaitFor(() => Shown(form).B > 200);
+            Assert.Equal(blue, File.ReadAllBytes("R2D2.jpeg"));
+        }
+    }
+}
