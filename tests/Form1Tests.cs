@@ -32,6 +32,9 @@ public class Form1Tests
     static Form1 Open()
     {
         Form1 form = new Form1();
+        // Away from the screen's origin, so screen and client coordinates differ.
+        form.StartPosition = FormStartPosition.Manual;
+        form.Location = new Point(100, 80);
         form.Show();
         Application.DoEvents();
         return form;
@@ -51,6 +54,11 @@ public class Form1Tests
     internal static bool Listening(int port)
     {
         return File.ReadAllText("/proc/net/udp").Contains(":2AF8 0100007F:" + port.ToString("X4"));
+    }
+
+    static int BoundTo11000()
+    {
+        return File.ReadAllLines("/proc/net/udp").Count(l => l.Contains(":2AF8 "));
     }
 
     internal static void Send(int port, byte[] data)
@@ -77,13 +85,18 @@ public class Form1Tests
         Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "RenteZa" + port)).FullName;
         File.Delete("R2D2.jpeg");
         Form1 form = Open();
+        ConnectTo(form, port);
+        return form;
+    }
+
+    static void ConnectTo(Form1 form, int port)
+    {
         Click(form, "connectToToolStripMenuItem");
         Form_NetworkData dialog = Application.OpenForms.OfType<Form_NetworkData>().Single();
         ((TextBox)Get(dialog, "textBox_IP")).Text = "127.0.0.1";
         ((TextBox)Get(dialog, "textBox_Port")).Text = port.ToString();
         ((Button)Get(dialog, "button_Connect")).PerformClick();
         WaitFor(() => Listening(port));
-        return form;
     }
 
     static Color Shown(Form1 form)
@@ -124,6 +137,7 @@ public class Form1Tests
             Panel[] before = form.Controls.OfType<Panel>().ToArray();
             Click(form, "toolStripMenuItem_PictureBox");
             Panel panel = form.Controls.OfType<Panel>().Except(before).Single();
+            Assert.Equal(form.PointToClient(Control.MousePosition), panel.Location);
             Assert.Single(panel.Controls.OfType<PictureBox>());
             Assert.Equal("NAME", panel.Controls.OfType<Label>().Single().Text);
         }
@@ -141,6 +155,7 @@ public class Form1Tests
             Click(form, item);
             Panel panel = form.Controls.OfType<Panel>().Except(before).Single();
             Assert.True(panel.Visible);
+            Assert.Equal(form.PointToClient(Cursor.Position), panel.Location);
             Assert.False(template.Visible);
             Assert.Equal(template.Size, panel.Size);
             Assert.Single(panel.Controls.OfType<RichTextBox>());
@@ -154,7 +169,9 @@ public class Form1Tests
         using (Form1 form = Open())
         {
             Click(form, "labelToolStripMenuItem");
-            Assert.Equal("NAME", form.Controls.OfType<Label>().Single().Text);
+            Label label = form.Controls.OfType<Label>().Single();
+            Assert.Equal("NAME", label.Text);
+            Assert.Equal(form.PointToClient(Cursor.Position), label.Location);
         }
     }
 
@@ -180,14 +197,16 @@ public class Form1Tests
     }
 
     [Fact]
-    public void RenameWithOnlyAStreamingWindowGoesToItsLabel()
+    public void RenameOfAStreamingWindowGoesToItsOwnLabel()
     {
         using (Form1 form = Open())
         {
             Click(form, "toolStripMenuItem_PictureBox");
             Label label = (Label)Get(form, "label_window");
+            Click(form, "toolStripMenuItem_PictureBox");
             Rename(form, label, "door");
             Assert.Equal("door", label.Text);
+            Assert.Equal("NAME", ((Label)Get(form, "label_window")).Text);
         }
     }
 
@@ -196,10 +215,13 @@ public class Form1Tests
     {
         using (Form1 form = Open())
         {
+            int bound = BoundTo11000();
             Click(form, "newWindowToolStripMenuItem");
             Form1 second = Application.OpenForms.OfType<Form1>().Single(f => f != form);
             Assert.True(second.Visible);
             Assert.Empty(second.Controls);
+            // The new window takes no second socket on port 11000, which would fail on Windows.
+            Assert.Equal(bound, BoundTo11000());
             second.Close();
         }
     }
@@ -227,6 +249,21 @@ public class Form1Tests
             Send(11101, red);
             WaitFor(() => Shown(form).R > 200);
             Assert.Equal(red, File.ReadAllBytes("R2D2.jpeg"));
+        }
+    }
+
+    [Fact]
+    public void ConnectingAgainStartsNoSecondReceivingThread()
+    {
+        using (Form1 form = Connect(11105))
+        {
+            int threads = Directory.GetDirectories("/proc/self/task").Length;
+            ConnectTo(form, 11106);
+            Assert.Equal(threads, Directory.GetDirectories("/proc/self/task").Length);
+            byte[] green = Frame(Color.Green);
+            Send(11106, green);
+            WaitFor(() => Shown(form).G > 100);
+            Assert.Equal(green, File.ReadAllBytes("R2D2.jpeg"));
         }
     }
 

@@ -22,16 +22,17 @@ namespace RenteZa
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Bound to local UDP port 11000 as soon as the form is constructed; Receive later connects
-        /// it to the partner, so it takes datagrams only from that endpoint.
+        /// Bound to local UDP port 11000 by the first startConnection, so a new window can open
+        /// while this one holds the port; Receive then connects it to the partner, so it takes
+        /// datagrams only from that endpoint.
         /// </summary>
-        UdpClient udpclient = new UdpClient(11000);
+        UdpClient udpclient;
         Thread Sender;
         Thread Receiver;
         /// <summary>
         /// Chooses where temp_KeyPress puts the edited text: true sends it to the double-clicked
         /// control in label_temp, false to label_window. It starts false and is set true by the
-        /// label and text box creators; the streaming window creator leaves it unchanged.
+        /// label, text box and streaming window creators.
         /// </summary>
         bool winOrLabel;
         //Daten
@@ -168,9 +169,9 @@ namespace RenteZa
              panel.Size = panel_leftCam.Size;
              panel.BackColor = panel_leftCam.BackColor;
              panel.BorderStyle = panel_leftCam.BorderStyle;
-             // Control.MousePosition is in screen coordinates and is used unchanged as the panel's
-             // position within the form.
-             panel.Location = new Point(Control.MousePosition.X, Control.MousePosition.Y);
+             // Control.MousePosition is in screen coordinates, so it is converted to the form's
+             // client coordinates for the panel's position within the form.
+             panel.Location = PointToClient(new Point(Control.MousePosition.X, Control.MousePosition.Y));
              panel.Visible = true;
              panel.Enabled = true;
              Controls.Add(panel);
@@ -213,6 +214,7 @@ namespace RenteZa
             m_MovebleControls.Add(panel);
             panel.MouseMove += new MouseEventHandler(Control_MouseMove);
             label_window.MouseDoubleClick += new MouseEventHandler(control_MouseDoubleClick);
+            winOrLabel = true;
             this.toolTip1.SetToolTip(label_window, "If you want move the Control, please push the right mousebutton on the gray field and hold it.");
             this.toolTip1.SetToolTip(panel,"If you want move the Control, please push the right mousebutton on the gray field and hold it.");
             this.toolTip1.SetToolTip(window, "If you want move the Control, please push the right mousebutton on the gray field and hold it.");
@@ -244,7 +246,7 @@ namespace RenteZa
             Label label = new Label();
             label.Size = label_Cam_l.Size;
             label.Font = label_Cam_l.Font;
-            label.Location = Cursor.Position;
+            label.Location = PointToClient(Cursor.Position);
             label.Enabled = true;
             label.Visible = true;
             label.Text = "NAME";
@@ -276,7 +278,7 @@ namespace RenteZa
             new_panel.Enabled = true;
             new_panel.BorderStyle = panel_template.BorderStyle;
             Controls.Add(new_panel);
-            new_panel.Location = new Point(Cursor.Position.X, Cursor.Position.Y);
+            new_panel.Location = PointToClient(new Point(Cursor.Position.X, Cursor.Position.Y));
             // Copying the template's menu gives the panel contextMenuStrip_Controls, the menu that
             // offers Delete.
             new_panel.ContextMenuStrip = panel_template.ContextMenuStrip;
@@ -316,9 +318,9 @@ namespace RenteZa
 
         private void deleteToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // SourceControl is the control the menu was opened on; it is taken out of the form's
-            // own collection but not disposed.
-            Controls.Remove(contextMenuStrip_Controls.SourceControl);
+            // SourceControl is the control the menu was opened on; it is taken out of its parent's
+            // collection, the form's or a created panel's, but not disposed.
+            contextMenuStrip_Controls.SourceControl.Parent.Controls.Remove(contextMenuStrip_Controls.SourceControl);
         }
 
         private void connectToToolStripMenuItem_Click(object sender, EventArgs e)
@@ -351,28 +353,45 @@ namespace RenteZa
 
         public void startConnection()
         {
+            if (udpclient == null)
+                udpclient = new UdpClient(11000);
+            // While the receiving thread runs, a later call only points its socket at the new
+            // partner, so one thread keeps taking every frame.
+            if (Receiver != null && Receiver.IsAlive)
+            {
+                udpclient.Connect(partnerIP, Convert.ToInt32(partnerPort));
+                return;
+            }
             //Receiver-Thread deklarieren
             // Starte neue Threads (parametrisiert mit den IPs)
             Receiver = new Thread(Receive);
-            // A background thread, so the endless receive loop does not keep the process alive.
+            // A background thread, so the receive loop does not keep the process alive.
             Receiver.IsBackground = true;
-            // Each call starts a further thread; its argument is the port and the IP joined by a
-            // hyphen.
+            // Its argument is the port and the IP joined by a hyphen.
             Receiver.Start(partnerPort+"-"+ partnerIP);
             
         }
 
         private void Receive(object portip)
         {
-            // Convert.ToInt32 throws a FormatException if the port text is not a number.
+            // Convert.ToInt32 throws a FormatException if the port text is not a number; that
+            // error is shown and ends the thread, so a later Connect To... starts a new one.
             // Connecting the UDP client sets its default remote endpoint and limits received
             // datagrams to that partner.
-            udpclient.Connect(partnerIP, Convert.ToInt32(partnerPort));
+            try
+            {
+                udpclient.Connect(partnerIP, Convert.ToInt32(partnerPort));
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show(e.ToString());
+                return;
+            }
            
             //IPEndPoint object will allow us to read datagrams sent from any source.
             IPEndPoint RemoteIpEndPoint = new IPEndPoint(IPAddress.Any, 0);
 
-            // The loop has no exit; each pass handles one datagram.
+            // The loop ends only when a receive fails; each pass handles one datagram.
             while (true)
             {
                 // Blocks until a message returns on this socket from a remote host.
@@ -385,6 +404,7 @@ namespace RenteZa
                 catch (Exception e)
                 {
                     MessageBox.Show(e.ToString());
+                    return;
                 }
                 // FileMode.Create truncates the file, so R2D2.jpeg in the working directory holds
                 // just the latest frame.
@@ -395,9 +415,10 @@ namespace RenteZa
                 
                 try
                 {
-                    // The frame is loaded from the file just written; exceptions from loading are
-                    // swallowed so one bad frame does not end the receive loop.
-                    pictureBox_Cam_r.Load("R2D2.jpeg");
+                    // The frame is loaded from the file just written, on the thread that owns the
+                    // picture box; exceptions from loading are swallowed so one bad frame does not
+                    // end the receive loop.
+                    pictureBox_Cam_r.Invoke((MethodInvoker)delegate { pictureBox_Cam_r.Load("R2D2.jpeg"); });
                 }
                 catch (Exception)
                 {

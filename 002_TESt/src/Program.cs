@@ -30,6 +30,7 @@ namespace TESt
 			catch (Exception e)
 			{
 				Console.WriteLine(e.ToString());
+				return;
 			}
 
 			int i = 0;
@@ -44,6 +45,7 @@ namespace TESt
 			}
 			FileStream writer = new FileStream("R2D2.jpeg", FileMode.Create);
 			writer.Write(bytes, 0, bytes.Length);
+			writer.Close();
 		}
 	}
 }
