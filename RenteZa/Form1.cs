@@ -126,8 +126,7 @@ namespace RenteZa
             // The label's Location is relative to its parent, so it is converted to screen
             // coordinates through the parent and then into the form's client coordinates, where
             // the form-level editor is placed.
-            var editor_int_point = label_temp.FindForm().PointToClient(label_temp.Parent.PointToScreen(label_temp.Location));
-            temp_text.Location = editor_int_point;
+            temp_text.Location = label_temp.FindForm().PointToClient(label_temp.Parent.PointToScreen(label_temp.Location));
             temp_text.BringToFront();
             temp_text.KeyPress += new KeyPressEventHandler(temp_KeyPress);
         }
@@ -171,7 +170,7 @@ namespace RenteZa
              panel.BorderStyle = panel_leftCam.BorderStyle;
              // Control.MousePosition is in screen coordinates, so it is converted to the form's
              // client coordinates for the panel's position within the form.
-             panel.Location = PointToClient(new Point(Control.MousePosition.X, Control.MousePosition.Y));
+             panel.Location = PointToClient(Control.MousePosition);
              panel.Visible = true;
              panel.Enabled = true;
              Controls.Add(panel);
@@ -278,7 +277,7 @@ namespace RenteZa
             new_panel.Enabled = true;
             new_panel.BorderStyle = panel_template.BorderStyle;
             Controls.Add(new_panel);
-            new_panel.Location = PointToClient(new Point(Cursor.Position.X, Cursor.Position.Y));
+            new_panel.Location = PointToClient(Cursor.Position);
             // Copying the template's menu gives the panel contextMenuStrip_Controls, the menu that
             // offers Delete.
             new_panel.ContextMenuStrip = panel_template.ContextMenuStrip;
@@ -434,7 +433,7 @@ namespace RenteZa
             
             int i = 0;
             byte[] syncData = new byte[20];
-            i = stream.Read(syncData, 0, 20);
+            i = stream.Read(syncData, 0, syncData.Length);
 
             if ((i == ClosingString.Length) && (ByteConverter.GetString(syncData, 0, ClosingString.Length) == ClosingString))
             {
