@@ -29,7 +29,7 @@ namespace RenteZa
             this.contextMenuStrip_MainWindow = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.toolStripMenuItem_PictureBox = new System.Windows.Forms.ToolStripMenuItem();
             this.textboxInputToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.textboxOuToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.textboxOutputToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.newWindowToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.labelToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.timer_move = new System.Windows.Forms.Timer(this.components);
@@ -152,7 +152,7 @@ namespace RenteZa
             this.contextMenuStrip_MainWindow.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItem_PictureBox,
             this.textboxInputToolStripMenuItem,
-            this.textboxOuToolStripMenuItem,
+            this.textboxOutputToolStripMenuItem,
             this.newWindowToolStripMenuItem,
             this.labelToolStripMenuItem});
             this.contextMenuStrip_MainWindow.Name = "contextMenuStrip_MainWindow";
@@ -172,12 +172,12 @@ namespace RenteZa
             this.textboxInputToolStripMenuItem.Text = "Textbox (Input)";
             this.textboxInputToolStripMenuItem.Click += new System.EventHandler(this.textboxInputToolStripMenuItem_Click);
             // 
-            // textboxOuToolStripMenuItem
+            // textboxOutputToolStripMenuItem
             // 
-            this.textboxOuToolStripMenuItem.Name = "textboxOuToolStripMenuItem";
-            this.textboxOuToolStripMenuItem.Size = new System.Drawing.Size(195, 22);
-            this.textboxOuToolStripMenuItem.Text = "Textbox (Output)";
-            this.textboxOuToolStripMenuItem.Click += new System.EventHandler(this.textboxOuToolStripMenuItem_Click);
+            this.textboxOutputToolStripMenuItem.Name = "textboxOutputToolStripMenuItem";
+            this.textboxOutputToolStripMenuItem.Size = new System.Drawing.Size(195, 22);
+            this.textboxOutputToolStripMenuItem.Text = "Textbox (Output)";
+            this.textboxOutputToolStripMenuItem.Click += new System.EventHandler(this.textboxOutputToolStripMenuItem_Click);
             // 
             // newWindowToolStripMenuItem
             // 
@@ -394,7 +394,7 @@ namespace RenteZa
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip_MainWindow;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem_PictureBox;
         private System.Windows.Forms.ToolStripMenuItem textboxInputToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem textboxOuToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem textboxOutputToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem newWindowToolStripMenuItem;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip_Controls;
         private System.Windows.Forms.ToolStripMenuItem connectToToolStripMenuItem;

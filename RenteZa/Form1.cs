@@ -226,7 +226,7 @@ namespace RenteZa
             creatInOrOutPut();
         }
 
-        private void textboxOuToolStripMenuItem_Click(object sender, EventArgs e)
+        private void textboxOutputToolStripMenuItem_Click(object sender, EventArgs e)
         {
             creatInOrOutPut();
         }

@@ -145,7 +145,7 @@ public class Form1Tests
 
     [Theory]
     [InlineData("textboxInputToolStripMenuItem")]
-    [InlineData("textboxOuToolStripMenuItem")]
+    [InlineData("textboxOutputToolStripMenuItem")]
     public void TextboxAddsAPanelFromTheTemplate(string item)
     {
         using (Form1 form = Open())
