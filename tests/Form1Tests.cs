@@ -79,14 +79,19 @@ public class Form1Tests
         }
     }
 
-    // Connects a new window through its menu and the network dialog, as a user would.
+    // One window serves the network tests: Mono aborts each receiving thread at the test host's
+    // exit, and the error boxes of several such threads at once can crash the host.
+    static Form1 connected;
+
+    // Connects that window through its menu and the network dialog, as a user would.
     static Form1 Connect(int port)
     {
         Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "RenteZa" + port)).FullName;
         File.Delete("R2D2.jpeg");
-        Form1 form = Open();
-        ConnectTo(form, port);
-        return form;
+        if (connected == null)
+            connected = Open();
+        ConnectTo(connected, port);
+        return connected;
     }
 
     static void ConnectTo(Form1 form, int port)
@@ -216,8 +221,9 @@ public class Form1Tests
         using (Form1 form = Open())
         {
             int bound = BoundTo11000();
+            Form1[] before = Application.OpenForms.OfType<Form1>().ToArray();
             Click(form, "newWindowToolStripMenuItem");
-            Form1 second = Application.OpenForms.OfType<Form1>().Single(f => f != form);
+            Form1 second = Application.OpenForms.OfType<Form1>().Except(before).Single();
             Assert.True(second.Visible);
             Assert.Empty(second.Controls);
             // The new window takes no second socket on port 11000, which would fail on Windows.
@@ -243,40 +249,34 @@ public class Form1Tests
     [Fact]
     public void ConnectToShowsReceivedFramesInTheRightCamera()
     {
-        using (Form1 form = Connect(11101))
-        {
-            byte[] red = Frame(Color.Red);
-            Send(11101, red);
-            WaitFor(() => Shown(form).R > 200);
-            Assert.Equal(red, File.ReadAllBytes("R2D2.jpeg"));
-        }
+        Form1 form = Connect(11101);
+        byte[] red = Frame(Color.Red);
+        Send(11101, red);
+        WaitFor(() => Shown(form).R > 200);
+        Assert.Equal(red, File.ReadAllBytes("R2D2.jpeg"));
     }
 
     [Fact]
     public void ConnectingAgainStartsNoSecondReceivingThread()
     {
-        using (Form1 form = Connect(11105))
-        {
-            int threads = Directory.GetDirectories("/proc/self/task").Length;
-            ConnectTo(form, 11106);
-            Assert.Equal(threads, Directory.GetDirectories("/proc/self/task").Length);
-            byte[] green = Frame(Color.Green);
-            Send(11106, green);
-            WaitFor(() => Shown(form).G > 100);
-            Assert.Equal(green, File.ReadAllBytes("R2D2.jpeg"));
-        }
+        Form1 form = Connect(11105);
+        int threads = Directory.GetDirectories("/proc/self/task").Length;
+        ConnectTo(form, 11106);
+        Assert.Equal(threads, Directory.GetDirectories("/proc/self/task").Length);
+        byte[] green = Frame(Color.Green);
+        Send(11106, green);
+        WaitFor(() => Shown(form).G > 100);
+        Assert.Equal(green, File.ReadAllBytes("R2D2.jpeg"));
     }
 
     [Fact]
     public void ADatagramThatIsNoJpegDoesNotEndTheReceiveLoop()
     {
-        using (Form1 form = Connect(11102))
-        {
-            byte[] blue = Frame(Color.Blue);
-            Send(11102, new byte[] { 1, 2, 3 });
-            Send(11102, blue);
-            WaitFor(() => Shown(form).B > 200);
-            Assert.Equal(blue, File.ReadAllBytes("R2D2.jpeg"));
-        }
+        Form1 form = Connect(11102);
+        byte[] blue = Frame(Color.Blue);
+        Send(11102, new byte[] { 1, 2, 3 });
+        Send(11102, blue);
+        WaitFor(() => Shown(form).B > 200);
+        Assert.Equal(blue, File.ReadAllBytes("R2D2.jpeg"));
     }
 }
